@@ -1,0 +1,175 @@
+using System;
+
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+
+namespace ReadSolutionContents
+{
+    public partial class Form1 : Form
+    {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+        
+
+        private void opendialog_Click(object sender, EventArgs e)
+        {
+            if (allcsfiles.Checked || alldirectory.Checked)
+            {
+                if (folderBrowserDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    SelectePathProject.Text = folderBrowserDialog1.SelectedPath;
+                }
+            }
+            else if (singlefile.Checked)
+            {
+                if (openFileDialog1.ShowDialog() == DialogResult.OK)
+                {
+                    SelectePathProject.Text = openFileDialog1.FileName;
+                }
+            }
+            else
+            {
+                MessageBox.Show("Please Select a option Specified", "StyleCop CMD", MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1, MessageBoxOptions.DefaultDesktopOnly);
+            }
+        }
+        /// <summary>
+        /// Throws FileNotFoundException when a settings or results path is typed but missing; an
+        /// empty box leaves the scanner's default untouched.
+        /// </summary>
+        Scanner GetScanObject()
+        {
+            Scanner scanner = new Scanner();
+            if (!string.IsNullOrEmpty(SettingsFile.Text))
+            {
+                if (!File.Exists(SettingsFile.Text))
+                {
+                    throw new FileNotFoundException(SettingsFile.Text);
+                }
+                scanner.SettingsFile = SettingsFile.Text;
+            }
+            // The results file must already exist, since the picker below only opens existing
+            // files.
+            if (!string.IsNullOrEmpty(Outputfile.Text))
+            {
+                if (!File.Exists(Outputfile.Text))
+                {
+                    throw new FileNotFoundException(Outputfile.Text);
+                }
+                scanner.ViolationFile = Outputfile.Text;
+            }
+            // Scan messages are appended to the output box, so they arrive through this handler.
+            scanner.Info += new Scanner.InfoEvent(InfoEvent);
+            return scanner;
+        }
+
+        /// <summary>
+        /// An empty path box does nothing; exceptions from here are not caught and reach the UI
+        /// thread.
+        /// </summary>
+        private void StartScan_Click(object sender, EventArgs e)
+        {
+           
+
+            SolutionReader sr = new SolutionReader();
+            Scanner sc = GetScanObject();
+           
+            if (!string.IsNullOrEmpty(SelectePathProject.Text))
+            {
+                    if (allcsfiles.Checked || alldirectory.Checked)
+                    {
+                        // Both folder modes need an existing directory, checked once before either
+                        // scan.
+                        if (!Directory.Exists(SelectePathProject.Text))
+                        {
+                            throw new DirectoryNotFoundException(SelectePathProject.Text);
+                        }
+                        if (allcsfiles.Checked)
+                        {
+                            string[] filename = sr.GetAllCSharpFiles(SelectePathProject.Text);
+                            sc.Filelist = filename;
+                            sc.Location = SelectePathProject.Text;
+                            sc.ScanProject();
+                        }
+                        if (alldirectory.Checked)
+                        {
+                            string[] myfilelist = sr.GetEachSolution(SelectePathProject.Text);
+                            // One file list per solution, in the same order as the solution array,
+                            // so index k pairs a solution with its files.
+                            string[][] filearr = new string[myfilelist.Length][];
+                            for (int k = 0; k < myfilelist.Count(); k++)
+                            {
+
+                                string[] filenamenew = sr.GetFilesForProject(myfilelist[k]);
+                                filearr[k] = filenamenew;
+                            }
+                            sc.ScanMultipleProjects(myfilelist, filearr);
+
+
+                        }
+                    }
+                    else if (singlefile.Checked)
+                    {
+                        string[] filename;
+                        // The extension test is case-sensitive, so ".SLN" or ".CS" paths return
+                        // without scanning.
+                        if (SelectePathProject.Text.EndsWith(".sln"))
+                        {
+                            filename = sr.GetFilesForProject(SelectePathProject.Text);
+                        }
+                        else if (SelectePathProject.Text.EndsWith(".cs"))
+                        {
+                            filename = new string[] { SelectePathProject.Text };
+                        }
+                        else
+                        {
+                            return;
+                        }
+                        sc.Filelist = filename;
+                        // For a single file the location is its containing folder, not the file
+                        // itself.
+                        FileInfo fInfo = new FileInfo(SelectePathProject.Text);
+                        sc.Location = fInfo.DirectoryName;
+
+                        sc.ScanProject();
+
+                    }
+            }
+
+        }
+        
+        private void selectSettingsfile_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog op = new OpenFileDialog();
+            op.Filter = "Settings File |*.StyleCop";
+            if (op.ShowDialog() == DialogResult.OK)
+            {
+                SettingsFile.Text = op.FileName;
+            }
+            // The dialog is created per click, so it is disposed here after use.
+            op.Dispose();
+        }
+
+        private void selectoutputfile_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog op = new OpenFileDialog();
+            op.Filter = "Settings File |*.xml";
+            if (op.ShowDialog() == DialogResult.OK) 
+            {
+                Outputfile.Text = op.FileName;
+            }
+            op.Dispose();
+        }
+        /// <summary>
+        /// Runs on whatever thread raises the event; the scan is started synchronously from the
+        /// click, so that is the UI thread.
+        /// </summary>
+        private void InfoEvent(object sender, string message)
+        {
+            // The newline goes before each message, so the box starts with an empty line.
+            outputtextbox.AppendText(Environment.NewLine + message);
+        }
+    }
+}

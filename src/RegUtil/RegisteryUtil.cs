@@ -1,0 +1,8 @@
+namespace ReadSolutionContents.RegUtil
+{
+    class RegisteryUtil
+    {
+        public RegisteryUtil()
+        { }
+    }
+}
