@@ -36,8 +36,9 @@ namespace ReadSolutionContents
             }
         }
         /// <summary>
-        /// Throws FileNotFoundException when a settings or results path is typed but missing; an
-        /// empty box leaves the scanner's default untouched.
+        /// Throws FileNotFoundException when a typed settings path is missing, and
+        /// DirectoryNotFoundException when a typed results path's folder is; an empty box leaves the
+        /// scanner's default untouched.
         /// </summary>
         Scanner GetScanObject()
         {
@@ -50,13 +51,12 @@ namespace ReadSolutionContents
                 }
                 scanner.SettingsFile = SettingsFile.Text;
             }
-            // The results file must already exist, since the picker below only opens existing
-            // files.
+            // A new results file is created, so only its folder must already exist.
             if (!string.IsNullOrEmpty(Outputfile.Text))
             {
-                if (!File.Exists(Outputfile.Text))
+                if (!Directory.Exists(Path.GetDirectoryName(Path.GetFullPath(Outputfile.Text))))
                 {
-                    throw new FileNotFoundException(Outputfile.Text);
+                    throw new DirectoryNotFoundException(Outputfile.Text);
                 }
                 scanner.ViolationFile = Outputfile.Text;
             }
@@ -113,13 +113,12 @@ namespace ReadSolutionContents
                     else if (singlefile.Checked)
                     {
                         string[] filename;
-                        // The extension test is case-sensitive, so ".SLN" or ".CS" paths return
-                        // without scanning.
-                        if (SelectePathProject.Text.EndsWith(".sln"))
+                        // The extension test ignores case, as the picker's filter does.
+                        if (SelectePathProject.Text.EndsWith(".sln", StringComparison.OrdinalIgnoreCase))
                         {
                             filename = sr.GetFilesForProject(SelectePathProject.Text);
                         }
-                        else if (SelectePathProject.Text.EndsWith(".cs"))
+                        else if (SelectePathProject.Text.EndsWith(".cs", StringComparison.OrdinalIgnoreCase))
                         {
                             filename = new string[] { SelectePathProject.Text };
                         }

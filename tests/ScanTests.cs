@@ -154,22 +154,26 @@ namespace ReadSolutionContents.Tests
             string xml = File.ReadAllText(results);
             Assert.Contains("<StyleCopViolations>", xml);
             Assert.Contains("SA1600", xml);
+            // A results file that does not exist yet is created.
+            string created = Path.Combine(folder, "new.xml");
+            Scan("allcsfiles", folder, "", created);
+            Assert.Contains("SA1600", File.ReadAllText(created));
         }
 
         [Fact]
-        public void TypedPathsThatDoNotExistThrow()
+        public void TypedPathsWhoseFileOrFolderIsMissingThrow()
         {
             string missing = Path.Combine(folder, "missing");
             Assert.Throws<FileNotFoundException>(() => Scan("allcsfiles", folder, missing + ".StyleCop"));
-            Assert.Throws<FileNotFoundException>(() => Scan("allcsfiles", folder, "", missing + ".xml"));
+            Assert.Throws<DirectoryNotFoundException>(() => Scan("allcsfiles", folder, "", Path.Combine(missing, "results.xml")));
             Assert.Throws<DirectoryNotFoundException>(() => Scan("allcsfiles", missing));
         }
 
         [Fact]
-        public void EmptyPathOrAnUpperCaseExtensionScansNothing()
+        public void EmptyPathScansNothingAndAnUpperCaseExtensionScans()
         {
             Assert.Equal("", Scan("allcsfiles", ""));
-            Assert.Equal("", Scan("singlefile", Write("Bad.CS", BadCode)));
+            Assert.Contains(": SA1600: ", Scan("singlefile", Write("Bad.CS", BadCode)));
         }
     }
 }
