@@ -95,38 +95,38 @@ namespace ReadSolutionContents
                         }
                         if (alldirectory.Checked)
                         {
-                            string[] myfilelist = sr.GetEachSolution(SelectePathProject.Text);
+                            string[] solutions = sr.GetEachSolution(SelectePathProject.Text);
                             // One file list per solution, in the same order as the solution array,
                             // so index k pairs a solution with its files.
-                            string[][] filearr = new string[myfilelist.Length][];
-                            for (int k = 0; k < myfilelist.Count(); k++)
+                            string[][] filearr = new string[solutions.Length][];
+                            for (int k = 0; k < solutions.Count(); k++)
                             {
 
-                                string[] filenamenew = sr.GetFilesForProject(myfilelist[k]);
+                                string[] filenamenew = sr.GetFilesForProject(solutions[k]);
                                 filearr[k] = filenamenew;
                             }
-                            sc.ScanMultipleProjects(myfilelist, filearr);
+                            sc.ScanMultipleProjects(solutions, filearr);
 
 
                         }
                     }
                     else if (singlefile.Checked)
                     {
-                        string[] filename;
+                        string[] filelist;
                         // The extension test ignores case, as the picker's filter does.
                         if (SelectePathProject.Text.EndsWith(".sln", StringComparison.OrdinalIgnoreCase))
                         {
-                            filename = sr.GetFilesForProject(SelectePathProject.Text);
+                            filelist = sr.GetFilesForProject(SelectePathProject.Text);
                         }
                         else if (SelectePathProject.Text.EndsWith(".cs", StringComparison.OrdinalIgnoreCase))
                         {
-                            filename = new string[] { SelectePathProject.Text };
+                            filelist = new string[] { SelectePathProject.Text };
                         }
                         else
                         {
                             return;
                         }
-                        sc.Filelist = filename;
+                        sc.Filelist = filelist;
                         // For a single file the location is its containing folder, not the file
                         // itself.
                         FileInfo fInfo = new FileInfo(SelectePathProject.Text);

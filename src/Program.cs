@@ -35,9 +35,9 @@ namespace ReadSolutionContents
     {
         int i=10;
         string _Myname="";
-      public void mydetails(int jw,string qe)
+      public void mydetails(int i,string myname)
         { 
-            this.i = jw; _Myname = qe;
+            this.i = i; _Myname = myname;
         }
         [STAThread]
         static void Main(string[] args)
