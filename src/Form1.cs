@@ -88,8 +88,7 @@ namespace ReadSolutionContents
                         }
                         if (allcsfiles.Checked)
                         {
-                            string[] filename = sr.GetAllCSharpFiles(SelectePathProject.Text);
-                            sc.Filelist = filename;
+                            sc.Filelist = sr.GetAllCSharpFiles(SelectePathProject.Text);
                             sc.Location = SelectePathProject.Text;
                             sc.ScanProject();
                         }
@@ -102,8 +101,7 @@ namespace ReadSolutionContents
                             for (int k = 0; k < solutions.Count(); k++)
                             {
 
-                                string[] filenamenew = sr.GetFilesForProject(solutions[k]);
-                                filearr[k] = filenamenew;
+                                filearr[k] = sr.GetFilesForProject(solutions[k]);
                             }
                             sc.ScanMultipleProjects(solutions, filearr);
 
@@ -129,8 +127,7 @@ namespace ReadSolutionContents
                         sc.Filelist = filelist;
                         // For a single file the location is its containing folder, not the file
                         // itself.
-                        FileInfo fInfo = new FileInfo(SelectePathProject.Text);
-                        sc.Location = fInfo.DirectoryName;
+                        sc.Location = new FileInfo(SelectePathProject.Text).DirectoryName;
 
                         sc.ScanProject();
 

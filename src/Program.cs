@@ -46,8 +46,7 @@ namespace ReadSolutionContents
             
             // With no arguments the form is shown; when any argument is given, Main returns
             // without doing anything.
-            int numberofargs = args.Count();
-            if (numberofargs == 0)
+            if (args.Count() == 0)
             {
                 // Must run before Application.Run so the form's controls pick up visual styles.
                 Application.EnableVisualStyles();
